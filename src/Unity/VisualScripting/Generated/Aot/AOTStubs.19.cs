@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// even though nothing in the project calls these methods.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs {
+	public partial class AotStubs {
 
 		/// <summary>
 		/// Each method carries its own PreserveAttribute. Without it, the linker could drop an

@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// too.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method name pairs an engine type with an operator a graph uses on it. The bodies

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// as well.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Managed code stripping removes methods that no visible code calls. Without this

@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// This file is used to AOT compile the specified methods if they're not already being used in codebase, which is required for IL2CPP builds.
 	/// </summary>
 	[Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// [Preserve] keeps Unity's managed code stripping from removing this method, which has no
 		/// callers of its own. Without it the stub, and the instantiations it forces, could be

@@ -1,0 +1,5 @@
+public enum HandEnum
+{
+    Left,
+    Right
+}

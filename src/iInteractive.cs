@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks an object the player can point at and interact with.
+/// </summary>
+public interface iInteractive
+{
+}
