@@ -50,9 +50,8 @@ public class DoorHinged : Door
         while (elapsedTime < remainingDuration)
         {
             elapsedTime += Time.deltaTime;
-            // Divides by the full toggleDuration, so a shortened run stops before t reaches 1 and
-            // the snap below finishes the rotation.
-            currentLerpTime = Mathf.Clamp01(elapsedTime / toggleDuration);
+            // Divides by the shortened run's own duration, so t reaches 1 as the run ends.
+            currentLerpTime = Mathf.Clamp01(elapsedTime / remainingDuration);
             // Use SmoothStep interpolation for smoother movement
             float t = Mathf.SmoothStep(0f, 1f, currentLerpTime); 
             transform.localRotation = Quaternion.Lerp(startRotation, targetRotation, t);

@@ -119,9 +119,9 @@ public class HousePlayer : MonoBehaviour
         {
             fps.move.Enable();
             fps.look.Enable();
-            if(currentThoughtPrefab != null)
+            if(PlayerCanvas.instance.currentThoughtPrefab != null)
             {
-                currentThoughtPrefab.GetComponent<DialogBoxOLD>().TriggerClosingAnimation();
+                PlayerCanvas.instance.currentThoughtPrefab.GetComponent<DialogBoxOLD>().TriggerClosingAnimation();
             }
         }
     }
@@ -194,10 +194,15 @@ public class HousePlayer : MonoBehaviour
             {
                 PlayerCanvas.instance.SetObjectNameBox("");
                 focusedObjectData = null;
-                if(currentThoughtPrefab != null)
+                if(PlayerCanvas.instance.currentThoughtPrefab != null)
                 {
                     hasInstantiatedThought = false;
-                    currentThoughtPrefab = null;
+                    PlayerCanvas.instance.currentThoughtPrefab = null;
+                }
+                // Holding LeftHand over anything else while the left hand holds an object places it there.
+                if (leftHeldObject != null && leftHandInteracting && !placingLeftObject)
+                {
+                    StartCoroutine(PlacingObject(HandEnum.Left));
                 }
             }
             // Confirm is consumed each frame the ray hits, so a press never carries over to a
@@ -286,13 +291,11 @@ public class HousePlayer : MonoBehaviour
         switch (handToHoldIt)
         {
             case HandEnum.Left:
-                // Parents focusedObjectData, not newHeldObject. The two match only when the caller
-                // passes the focused object.
-                focusedObjectData.transform.SetParent(leftHandTransform);
+                newHeldObject.transform.SetParent(leftHandTransform);
                 leftHeldObject = newHeldObject;
                 break;
             case HandEnum.Right:
-                focusedObjectData.transform.SetParent(rightHandTransform);
+                newHeldObject.transform.SetParent(rightHandTransform);
                 rightHeldObject = newHeldObject;
                 break;
         }

@@ -103,6 +103,7 @@ public class MasterController : MonoBehaviour
 
     public void LoadPlayerPrefs()
     {
+        playerName = PlayerPrefs.GetString("[CONSTRUCT][NAME]");
     }
     
     public void DeleteAllData()

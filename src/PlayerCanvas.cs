@@ -105,10 +105,9 @@ public class PlayerCanvas : MonoBehaviour
         // Move input in canvas units per second, scaled by frame time.
         Vector2 cursorDirection = cursorMoveAction.ReadValue<Vector2>();
         currentCursorPosition += cursorDirection * cursorSpeed * Time.deltaTime;
-        // Clamped to Screen size although the value is in canvas units. The two match only at a
-        // 1:1 canvas scale.
-        currentCursorPosition.x = Mathf.Clamp(currentCursorPosition.x, 0, Screen.width);
-        currentCursorPosition.y = Mathf.Clamp(currentCursorPosition.y, 0, Screen.height);
+        // Clamped to the canvas size, in the same canvas units as the position.
+        currentCursorPosition.x = Mathf.Clamp(currentCursorPosition.x, 0, canvasRectTransform.rect.width);
+        currentCursorPosition.y = Mathf.Clamp(currentCursorPosition.y, 0, canvasRectTransform.rect.height);
         cursorTransform.anchoredPosition = currentCursorPosition;
         // The click goes to the UI hovered last frame, since the hover scan runs below.
         if (clickAction.WasPerformedThisFrame()) { TriggerClick(); }

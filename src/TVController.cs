@@ -125,7 +125,7 @@ public class TVController : MonoBehaviour
     public void Update()
     {
         // Number keys jump to fixed indices, so allChannels needs at least four entries.
-        if (Input.GetKeyDown(KeyCode.Alpha1) && Input.GetKeyDown(KeyCode.Alpha2)) {
+        if (Input.GetKeyDown(KeyCode.Alpha2)) {
                 StartCoroutine(SwitchChannel(allChannels[2]));
         } 
         if (Input.GetKeyDown(KeyCode.Alpha3))
@@ -252,7 +252,7 @@ public class TVController : MonoBehaviour
             DisplayFreqWithCorrectFormatting(-1f);
         }
         
-        channelChangeBookendAudio.clip = channelChangeBookendAudioClips[Random.Range(0, channelChangeBookendAudioClips.Length - 1)];
+        channelChangeBookendAudio.clip = channelChangeBookendAudioClips[Random.Range(0, channelChangeBookendAudioClips.Length)];
         channelChangeBookendAudio.pitch = Random.Range(0.9f, 1.1f);
         channelChangeBookendAudio.Play();
         channelChangeMidAudio.Play();
@@ -337,13 +337,13 @@ public class TVController : MonoBehaviour
 
     private void ScanForFrequency(float freqParam)
     {
-        // Only an exact float match selects a channel. The first match is switched to and marked
-        // unlocked; no match does nothing.
+        // Frequencies match at the two decimals that are displayed. The first match is marked
+        // unlocked, then switched to; no match does nothing.
         foreach (TVChannel x in allChannels)
         {
-            if (freqParam == x.freq) {
-                StartCoroutine(SwitchChannel(x));
+            if (System.Math.Round(freqParam, 2) == System.Math.Round(x.freq, 2)) {
                 x.isUnlocked = true;
+                StartCoroutine(SwitchChannel(x));
                 break;
             }
         }

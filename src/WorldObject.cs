@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -11,6 +12,7 @@ public class WorldObject : MonoBehaviour, iInteractive
     public Vector3 thoughtBoxOffset = new Vector3(0f, 0.4f, 0f);
     [SerializeField]
     public UnityEvent eventOnClick;
+    public List<CombinationInteraction> combinationInteractions;
 
     // Start is called before the first frame update
     public virtual void Start()
@@ -18,11 +20,11 @@ public class WorldObject : MonoBehaviour, iInteractive
     }
 
     /// <summary>
-    /// Empty here; subclasses override it to react to clicks.
+    /// Fires eventOnClick; subclasses call this first, then add their own reaction.
     /// </summary>
     public virtual void OnClick()
     {
-
+        eventOnClick.Invoke();
     }
 
     public void SetName(string nameParam)
@@ -38,7 +40,14 @@ public class WorldObject : MonoBehaviour, iInteractive
 
     public void InteractWithObject(WorldObject objectInteractingWith)
     {
-
+        foreach (CombinationInteraction combination in combinationInteractions)
+        {
+            if (combination.objectHeld == objectInteractingWith)
+            {
+                combination.eventToFire.Invoke();
+                break;
+            }
+        }
     }
 
 

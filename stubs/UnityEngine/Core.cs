@@ -49,7 +49,8 @@ namespace UnityEngine
         static void Write(LogType type, object message)
         {
             logs.Add((type, message?.ToString()));
-            Console.WriteLine(type == LogType.Log ? $"{message}" : $"[{type}] {message}");
+            var text = message is Exception e ? $"{e.GetType().FullName}: {e.Message} ({e.TargetSite?.DeclaringType?.Name}.{e.TargetSite?.Name})" : $"{message}";
+            Console.WriteLine(type == LogType.Log ? text : $"[{type}] {text}");
         }
 
         public static void Log(object message) => Write(LogType.Log, message);

@@ -81,9 +81,9 @@ namespace UnityEngine
         {
             Time.Advance(deltaTime);
             inFrame = true;
-            SceneManager.UpdateOperations();
             RunStarts();
             foreach (var b in Behaviours().Where(b => b.started && b.isActiveAndEnabled)) Send(b, "Update");
+            SceneManager.UpdateOperations();
             ResumeCoroutines(false);
             foreach (var b in Behaviours().Where(b => b.started && b.isActiveAndEnabled)) Send(b, "LateUpdate");
             Render();

@@ -90,6 +90,9 @@ namespace UnityEngine
 
         public bool CompareTag(string value) => tag == value;
 
+        /// <summary>The first live, active object of that name.</summary>
+        public static GameObject Find(string name) => Engine.LiveObjects().FirstOrDefault(g => g.activeInHierarchy && g.name == name);
+
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
         public Component AddComponent(Type type)
