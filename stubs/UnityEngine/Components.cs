@@ -114,7 +114,6 @@ namespace UnityEngine
     public class Light : Behaviour
     {
         public float intensity = 1f;
-        public Color color = Color.white;
     }
 
     public class Shader : Object
@@ -193,7 +192,6 @@ namespace UnityEngine
             layers[layer] = new AnimatorStateInfo { state = stateName, normalizedTime = normalizedTime };
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => layers.TryGetValue(layerIndex, out var info) ? info : default;
         public void SetTrigger(string name) => triggers.Add(name);
-        public void ResetTrigger(string name) => triggers.Remove(name);
         public bool GetBool(string name) => triggers.Contains(name);
     }
 

@@ -110,7 +110,6 @@ namespace UnityEngine
 
         public static string GetString(string key, string defaultValue = "") => store.strings.TryGetValue(key, out var v) ? v : defaultValue;
         public static int GetInt(string key, int defaultValue = 0) => store.ints.TryGetValue(key, out var v) ? v : defaultValue;
-        public static bool HasKey(string key) => store.strings.ContainsKey(key) || store.ints.ContainsKey(key);
 
         public static void SetString(string key, string value)
         {

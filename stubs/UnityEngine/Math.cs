@@ -28,7 +28,6 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public Vector3(float x, float y) : this(x, y, 0) { }
         internal Vector3(SN.Vector3 v) : this(v.X, v.Y, v.Z) { }
         internal SN.Vector3 Num => new SN.Vector3(x, y, z);
 
@@ -53,7 +52,6 @@ namespace UnityEngine
 
         public static Vector3 Scale(Vector3 a, Vector3 b) => new Vector3(a.Num * b.Num);
         public static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(SN.Vector3.Cross(a.Num, b.Num));
-        public static float Dot(Vector3 a, Vector3 b) => SN.Vector3.Dot(a.Num, b.Num);
         public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => new Vector3(SN.Vector3.Lerp(a.Num, b.Num, Mathf.Clamp01(t)));
 

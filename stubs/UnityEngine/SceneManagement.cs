@@ -9,7 +9,7 @@ namespace UnityEngine.SceneManagement
 {
     internal sealed class SceneData
     {
-        public string name, path;
+        public string name;
         public int buildIndex = -1;
         public bool isLoaded;
     }
@@ -22,15 +22,8 @@ namespace UnityEngine.SceneManagement
         internal readonly SceneData data;
         internal Scene(SceneData data) { this.data = data; }
         public string name => data?.name;
-        public string path => data?.path;
         public bool isLoaded => data != null && data.isLoaded;
         public int buildIndex => isLoaded ? data.buildIndex : -1;
-        public bool IsValid() => data != null;
-        public GameObject[] GetRootGameObjects()
-        {
-            var scene = data;
-            return Engine.LiveObjects().Where(g => g.transform.parent == null && g.sceneData == scene).ToArray();
-        }
     }
 
     public static class SceneUtility
@@ -120,7 +113,7 @@ namespace UnityEngine.SceneManagement
         static SceneData Load(int buildIndex)
         {
             var (path, build) = buildSettings[buildIndex];
-            var data = new SceneData { name = Path.GetFileNameWithoutExtension(path), path = path, buildIndex = buildIndex, isLoaded = true };
+            var data = new SceneData { name = Path.GetFileNameWithoutExtension(path), buildIndex = buildIndex, isLoaded = true };
             loaded.Add(data);
             var previous = building;
             building = data;

@@ -79,7 +79,6 @@ namespace UnityEngine.UI
     public class Graphic : UIBehaviour
     {
         public bool raycastTarget = true;
-        public Color color = Color.white;
     }
 
     public class Image : Graphic
