@@ -159,7 +159,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material instance;
-        public bool enabled = true;
         public Material sharedMaterial { get; set; }
         public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
 

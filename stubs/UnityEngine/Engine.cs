@@ -230,9 +230,6 @@ namespace UnityEngine
             switch (original)
             {
                 case GameObject go: return CopyGameObject(go, parent);
-                case Component c:
-                    var copy = CopyGameObject(c.gameObject, parent);
-                    return copy.components[c.gameObject.components.IndexOf(c)];
                 default:
                     var clone = original.CloneObject();
                     clone.name = original.name + "(Clone)";

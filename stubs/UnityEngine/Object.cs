@@ -105,7 +105,7 @@ namespace UnityEngine
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
         public T[] GetComponentsInChildren<T>() =>
-            Hierarchy().Where(g => g.activeInHierarchy || g.root.isPrefab).SelectMany(g => g.components.OfType<T>()).ToArray();
+            Hierarchy().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).ToArray();
 
         public T GetComponentInParent<T>()
         {

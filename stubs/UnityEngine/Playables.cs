@@ -64,7 +64,6 @@ namespace UnityEngine.Playables
 
 namespace UnityEngine.Timeline
 {
-    public class TimelineAsset : Playables.PlayableAsset { }
     public class TrackAsset : Playables.PlayableAsset { }
     public class ActivationTrack : TrackAsset { }
     public class AnimationTrack : TrackAsset { }

@@ -31,16 +31,10 @@ namespace UnityEngine.Rendering.PostProcessing
     public sealed class PostProcessAttribute : Attribute
     {
         public readonly Type renderer;
-        public readonly PostProcessEvent eventType;
-        public readonly string menuItem;
-        public readonly bool allowInSceneView;
 
         public PostProcessAttribute(Type renderer, PostProcessEvent eventType, string menuItem, bool allowInSceneView = true)
         {
             this.renderer = renderer;
-            this.eventType = eventType;
-            this.menuItem = menuItem;
-            this.allowInSceneView = allowInSceneView;
         }
     }
 
@@ -81,7 +75,6 @@ namespace UnityEngine.Rendering.PostProcessing
     {
         public PostProcessProfile sharedProfile;
         public PostProcessProfile profile { get; set; }
-        public bool isGlobal = true;
     }
 
     public class MaterialPropertyBlock

@@ -54,7 +54,6 @@ namespace UnityEngine
             parentTransform?.children.Remove(this);
             parentTransform = newParent;
             newParent?.children.Add(this);
-            if (newParent == null) gameObject.sceneData ??= SceneManagement.SceneManager.SceneForNewObjects();
             if (worldPositionStays)
             {
                 position = worldPosition;
