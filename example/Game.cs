@@ -261,7 +261,7 @@ public static class Game
         tv.channelChangeMidAudioClip = new AudioClip { name = "Static" };
         tv.channelChangeMidAudio.clip = tv.channelChangeMidAudioClip;
 
-        // The channel menu, shut until opened.
+        // The channel menu.
         var menu = Add<ChannelMenu>("Channel Menu", hud.transform);
         menu.allChannels = library.allChannels;
         menu.channelMenuItems = Enumerable.Range(0, 4).Select(i =>
@@ -270,7 +270,6 @@ public static class Game
             item.channelName = Add<TextMeshProUGUI>("Name", item.transform);
             return item;
         }).ToArray();
-        menu.gameObject.SetActive(false);
     }
 
     /// <summary>The Dream House channel: things to point at, a door, a mug, the sun and the day's timeline.</summary>

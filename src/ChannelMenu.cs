@@ -7,8 +7,7 @@ public class ChannelMenu : MonoBehaviour
     public List<TVChannel> activeChannels;
     public GameObject channelMenuItemPrefab;
     /// <summary>
-    /// Index into activeChannels of the first visible menu row; it has no bounds check, so negative
-    /// values from navigation will throw.
+    /// Index into activeChannels of the first visible menu row; navigation keeps it within the list.
     /// </summary>
     public int indexOfTopDisplayedChannel;
     public ChannelMenuItem[] channelMenuItems;
@@ -88,7 +87,7 @@ public class ChannelMenu : MonoBehaviour
     }
 
     public void NavigateChannelMenu(int direction) {
-        indexOfTopDisplayedChannel += direction;
+        indexOfTopDisplayedChannel = Mathf.Clamp(indexOfTopDisplayedChannel + direction, 0, activeChannels.Count - 1);
         PopulateChannelDisplay();
     }
 

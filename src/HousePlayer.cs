@@ -130,7 +130,7 @@ public class HousePlayer : MonoBehaviour
     {
         // The cursor position is in canvas units and is converted to screen pixels before building
         // the ray.
-        ray = Camera.main.ScreenPointToRay(PlayerCanvas.instance.CanvasToScreenPosition(PlayerCanvas.instance.currentCursorPosition));
+        ray = cam.ScreenPointToRay(PlayerCanvas.instance.CanvasToScreenPosition(PlayerCanvas.instance.currentCursorPosition));
         // World interaction is skipped while the cursor is over a UI selectable or dialogue is
         // running.
         if (Physics.Raycast(ray, out hit, interactionDistance) && PlayerCanvas.instance.currentlyHoveredUI == null && !PlayerCanvas.instance.dialogueRunner.IsDialogueRunning)

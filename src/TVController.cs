@@ -84,6 +84,7 @@ public class TVController : MonoBehaviour
 
         tvConfirm = televisionInput.TVUI.Confirm;
         tvConfirm.performed += TvInterfaceConfirmInput;
+        tvConfirm.canceled += TvInterfaceConfirmInput;
         tvConfirm.Enable();
 
         TVNavigation = televisionInput.TVUI.Navigate;
@@ -125,10 +126,10 @@ public class TVController : MonoBehaviour
     public void Update()
     {
         // Number keys jump to fixed indices, so allChannels needs at least four entries.
-        if (Input.GetKeyDown(KeyCode.Alpha2)) {
+        if (Input.GetKeyDown(KeyCode.Alpha2) && !isLoadingChannel) {
                 StartCoroutine(SwitchChannel(allChannels[2]));
         } 
-        if (Input.GetKeyDown(KeyCode.Alpha3))
+        if (Input.GetKeyDown(KeyCode.Alpha3) && !isLoadingChannel)
         {
             StartCoroutine(SwitchChannel(allChannels[3]));
         }
@@ -187,9 +188,11 @@ public class TVController : MonoBehaviour
         }
 
         if (confirmPressed) {
-            // Consumed here so that one press scans only once.
+            // Consumed here so that one press scans only once; a press made during a load is dropped.
             confirmPressed= false;
-            ScanForFrequency(frequency);
+            if (!isLoadingChannel) {
+                ScanForFrequency(frequency);
+            }
         }
     }
 
@@ -217,6 +220,8 @@ public class TVController : MonoBehaviour
 
     public IEnumerator SwitchChannel(TVChannel channelParam)
     {
+        // Blocks channel stepping, scanning and the number keys until the switch finishes.
+        isLoadingChannel = true;
         HousePlayer.instance.SetFPSPlayerInLevelBounds(false);
         // Only on the first switch, this unloads every loaded scene except the one named "COMMON
         // SCENE".
@@ -233,16 +238,15 @@ public class TVController : MonoBehaviour
                 {
                     AsyncOperation asyncUnload = SceneManager.UnloadSceneAsync(SceneManager.GetSceneAt(i));
                     yield return null;
-                    initialSceneUnloaded = true;
                 }
             }
+            initialSceneUnloaded = true;
         }
 
-        // Blocks channel stepping in TVInterfaceLogic until the switch finishes.
-        isLoadingChannel = true;
         MainCam.enabled = false;
         if (channelParam.isUnlocked)
         {
+            frequency = channelParam.freq;
             DisplayFreqWithCorrectFormatting(channelParam.freq);
         }
         else
@@ -317,6 +321,13 @@ public class TVController : MonoBehaviour
         channelNumberText.text = currentChannelIndex.ToString(); 
         DisplayAppropriateChannelArrows();
         yield return new WaitForSeconds(2f);
+        // The number and its arrows stay only while the interface is open.
+        if (!tvInterfaceActive)
+        {
+            channelNumberText.enabled = false;
+            channelNumberArrowUp.enabled = false;
+            channelNumberArrowDown.enabled = false;
+        }
         yield return null;
     }
 

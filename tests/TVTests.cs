@@ -50,7 +50,9 @@ public class TVTests
         // At the first channel there is no arrow down.
         Switch(tv.allChannels[0]);
         Game.Tap("<Keyboard>/t");
-        Assert.True(tv.channelNumberArrowUp.enabled);
+        // While the interface is open, the number and its arrows stay past the switch's 2 s.
+        Game.Run(2f);
+        Assert.True(tv.channelNumberText.enabled && tv.channelNumberArrowUp.enabled);
         Assert.False(tv.channelNumberArrowDown.enabled);
     }
 
@@ -91,10 +93,19 @@ public class TVTests
     public void ConfirmingAFrequencyReachedByStepsUnlocksAndSwitchesToItsChannel()
     {
         StartOnDreamHouse();
-        // Past the first switch, which yields before it reads the channel's lock.
-        Switch(tv.allChannels[3]);
-        Switch(tv.allChannels[1]);
+        var radio = GameObject.Find("Radio");
+        // Enter pressed while the interface is closed is not kept for when it opens.
+        tv.channelChangeBookendAudio.clip = null;
+        Game.Tap("<Keyboard>/enter");
         Game.Tap("<Keyboard>/t");
+        Game.Run(0.5f);
+        Assert.Null(tv.channelChangeBookendAudio.clip);
+        // Confirming the channel already on, the first time too, plays the switch but reloads nothing.
+        Game.Tap("<Keyboard>/enter");
+        Game.Run(0.5f);
+        Assert.NotNull(tv.channelChangeBookendAudio.clip);
+        Assert.Same(radio, GameObject.Find("Radio"));
+
         for (int i = 0; i < 150; i++) Navigate(1, 0);
         Assert.Equal("101.50MHz", tv.freqText.text);
         Assert.NotEqual(101.5f, tv.frequency);
@@ -112,6 +123,13 @@ public class TVTests
         Game.Run(0.5f);
         Assert.Same(news, tv.activeChannel);
         Assert.Equal("News", SceneManager.GetActiveScene().name);
+
+        // A second Enter while the channel loads is dropped.
+        Game.TuneTo(104.3f);
+        Game.Tap("<Keyboard>/enter");
+        Game.Tap("<Keyboard>/enter");
+        Game.Run(0.5f);
+        Assert.Equal("COMMON SCENE, Weather", Game.LoadedScenes());
     }
 
     [Fact]
@@ -119,9 +137,9 @@ public class TVTests
     {
         StartOnDreamHouse();
         var radio = GameObject.Find("Radio");
-        Assert.False(tv.initialSceneUnloaded);
+        // The starting switch was the first, so this one unloads only the channel's scene.
+        Assert.True(tv.initialSceneUnloaded);
         tv.StartCoroutine(tv.SwitchChannel(tv.allChannels[3]));
-        // The first switch that finds another scene loaded unloads it before anything else.
         Engine.Frame(Game.DeltaTime);
         Assert.Equal("104.30MHz", tv.freqText.text);
         Assert.False(tv.MainCam.enabled);
@@ -139,6 +157,10 @@ public class TVTests
         Assert.Equal("3", tv.channelNumberText.text);
         Assert.True(tv.MainCam.enabled);
         Assert.False(tv.channelChangeMidAudio.isPlaying);
+        // With the interface closed, the number and its arrows show for 2 s.
+        Assert.True(tv.channelNumberText.enabled && tv.channelNumberArrowUp.enabled && tv.channelNumberArrowDown.enabled);
+        Game.Run(2f);
+        Assert.False(tv.channelNumberText.enabled || tv.channelNumberArrowUp.enabled || tv.channelNumberArrowDown.enabled);
 
         // A locked channel shows ??? and loads ChannelNotFound.
         tv.StartCoroutine(tv.SwitchChannel(tv.allChannels[4]));
@@ -153,6 +175,8 @@ public class TVTests
         Switch(tv.allChannels[1]);
         Assert.True(radio != null);
         Assert.Same(radio, GameObject.Find("Radio"));
+        // The player's pointing goes on while the main camera is off for a load.
+        Assert.DoesNotContain(Debug.Logs, l => l.type == LogType.Exception);
     }
 
     [Fact]
@@ -187,40 +211,61 @@ public class TVTests
         Game.Run(0.5f);
         Assert.Equal(0, tv.currentChannelIndex);
         Assert.Contains(Debug.Logs, l => l.message.StartsWith("Channel index out of bounds"));
+        // Tuning goes on from the channel stepped to.
+        Navigate(1, 0);
+        Assert.Equal("88.01MHz", tv.freqText.text);
 
         // A step while a channel loads is dropped.
         Navigate(0, 1);
         Navigate(0, 1);
         Game.Run(0.5f);
         Assert.Equal(1, tv.currentChannelIndex);
+
+        // Stepped past a locked channel to Weather, Enter stays on Weather.
+        Navigate(0, 1);
+        Game.Run(0.5f);
+        Navigate(0, 1);
+        Game.Run(0.5f);
+        Assert.Equal("104.30MHz", tv.freqText.text);
+        Game.Tap("<Keyboard>/enter");
+        Game.Run(0.5f);
+        Assert.Same(tv.allChannels[3], tv.activeChannel);
     }
 
     [Fact]
     public void NumberKeysTwoAndThreeSwitchToThoseChannels()
     {
         StartOnDreamHouse();
+        // Key 2 the frame after key 3 comes during the load and is dropped.
+        Engine.Press(KeyCode.Alpha3);
+        Engine.Frame(Game.DeltaTime);
+        Engine.Release(KeyCode.Alpha3);
+        Engine.Press(KeyCode.Alpha2);
+        Game.Run(0.5f);
+        Engine.Release(KeyCode.Alpha2);
+        Assert.Same(tv.allChannels[3], tv.activeChannel);
+        Assert.Equal("COMMON SCENE, Weather", Game.LoadedScenes());
         Engine.Press(KeyCode.Alpha2);
         Game.Run(0.5f);
         Engine.Release(KeyCode.Alpha2);
         Assert.Same(tv.allChannels[2], tv.activeChannel);
-        Engine.Press(KeyCode.Alpha3);
-        Game.Run(0.5f);
-        Engine.Release(KeyCode.Alpha3);
-        Assert.Same(tv.allChannels[3], tv.activeChannel);
     }
 
     [Fact]
     public void TheChannelMenuListsUpToTheLastUnlockedChannelFromTheActiveOne()
     {
         StartOnDreamHouse();
-        var menu = GameObject.Find("HUD").transform.Cast<Transform>().First(t => t.name == "Channel Menu").GetComponent<ChannelMenu>();
-        menu.gameObject.SetActive(true);
-        Engine.Frame(Game.DeltaTime);
+        var menu = GameObject.Find("Channel Menu").GetComponent<ChannelMenu>();
         Assert.Equal(new[] { "Title", "Dream House", null, "Weather" }, menu.activeChannels.Select(c => c?.channelName));
-        Assert.Equal(1, menu.indexOfTopDisplayedChannel);
-        Assert.Equal(new[] { "Dream House", "", "Weather", "" }, menu.channelMenuItems.Select(i => i.channelName.text));
-        menu.NavigateChannelMenu(-1);
+        Assert.Equal(1, menu.FindCurrentChannelIndexInActiveChannels());
+        // Navigation stops at either end of the list.
+        for (int i = 0; i < 5; i++) menu.NavigateChannelMenu(-1);
+        Assert.Equal(0, menu.indexOfTopDisplayedChannel);
         Assert.Equal(new[] { "Title", "Dream House", "", "Weather" }, menu.channelMenuItems.Select(i => i.channelName.text));
+        menu.NavigateChannelMenu(1);
+        Assert.Equal(new[] { "Dream House", "", "Weather", "Weather" }, menu.channelMenuItems.Select(i => i.channelName.text));
+        for (int i = 0; i < 5; i++) menu.NavigateChannelMenu(1);
+        Assert.Equal(3, menu.indexOfTopDisplayedChannel);
     }
 
     [Fact]
