@@ -160,7 +160,9 @@ public static class Game
         housePlayer.rightHandTransform.localPosition = new Vector3(0.4f, -0.3f, 0.6f);
         housePlayer.cursorSphere = new GameObject("Cursor Sphere");
         var head = Add<AboveHeadCollider>("Above Head", player.transform, new Vector3(0, 1.75f, 0));
-        housePlayer.aboveHeadCollider = Box(head.gameObject, new Vector3(0.5f, 0.2f, 0.5f), true);
+        // Tall enough to hold the eye: a ray that starts inside a collider meets nothing, so the
+        // trigger never blocks pointing.
+        housePlayer.aboveHeadCollider = Box(head.gameObject, new Vector3(0.5f, 0.4f, 0.5f), true);
         housePlayer.aboveHeadColliderOffset = 0.25f;
 
         // The player's canvas: cursor, name box, thought bubbles and dialogue.

@@ -62,13 +62,13 @@ public class DialogBoxOLD : MonoBehaviour
         if (objectToTrack != null)
         {
             // Calculate the screen position of the object describing this dialogue box
-            Vector3 describedTransformScreenPosition = trackingCameraForScreenspaceObject.WorldToScreenPoint(objectToTrack.transform.position);
+            Vector3 describedTransformScreenPosition = trackingCameraForScreenspaceObject.WorldToScreenPoint(objectToTrack.transform.position + thoughtBoxOffset);
             // Calculate the scaling ratio between the canvas resolution and the actual screen res
             float scalingRatio = (canvasTransform.gameObject.GetComponent<CanvasScaler>().referenceResolution.y) / Screen.height;
             // Apply that to the x and y of the screenpoint. Probably a better way to do this.
             Vector2 screenPosition = new Vector2(describedTransformScreenPosition.x * scalingRatio, describedTransformScreenPosition.y * scalingRatio);
             // Set it.
-            thoughtBoxTransform.anchoredPosition = screenPosition; // So like this actually puts it ON the character.
+            thoughtBoxTransform.anchoredPosition = screenPosition; // Above the character, by the offset.
             // z is the distance in front of the camera; positive means the object is visible.
             // HideThought's argument is the active state, so true shows the bubble.
             if (trackingCameraForScreenspaceObject.WorldToScreenPoint(objectToTrack.transform.position).z > 0)
@@ -108,7 +108,7 @@ public class DialogBoxOLD : MonoBehaviour
     }
 
     /// <summary>
-    /// The offset is stored but not used in the position calculation.
+    /// The bubble sits at the tracked object's position plus the offset.
     /// </summary>
     public void SetTrackingTransform(Transform trackingObject, Vector3 offset = new Vector3()) {
         objectToTrack = trackingObject;

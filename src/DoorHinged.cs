@@ -25,9 +25,10 @@ public class DoorHinged : Door
 
     public override void ToggleDoor()
     {
-        // This path does not stop a running toggle, so clicking mid-swing runs two coroutines at
-        // once.
-        StartCoroutine(ToggleDoorCoroutine());
+        // Like the F path, stops a running toggle first, so clicking mid-swing turns the door back.
+        if (toggleCoroutine != null)
+            StopCoroutine(toggleCoroutine);
+        toggleCoroutine = StartCoroutine(ToggleDoorCoroutine());
     }
 
     IEnumerator ToggleDoorCoroutine()

@@ -34,7 +34,9 @@ public class DoorSliding : Door
 
     public override void ToggleDoor()
     {
-        StartCoroutine(ToggleDoorCoroutine());
+        if (toggleCoroutine != null)
+            StopCoroutine(toggleCoroutine);
+        toggleCoroutine = StartCoroutine(ToggleDoorCoroutine());
     }
 
     IEnumerator ToggleDoorCoroutine()

@@ -199,21 +199,22 @@ public class HousePlayer : MonoBehaviour
                     hasInstantiatedThought = false;
                     PlayerCanvas.instance.currentThoughtPrefab = null;
                 }
-                // Holding LeftHand over anything else while the left hand holds an object places it there.
+                // Holding LeftHand over anything else while the left hand holds an object starts
+                // placing it there; only a Surface takes it.
                 if (leftHeldObject != null && leftHandInteracting && !placingLeftObject)
                 {
                     StartCoroutine(PlacingObject(HandEnum.Left));
                 }
             }
-            // Confirm is consumed each frame the ray hits, so a press never carries over to a
-            // later frame.
-            confirmInputPressed = false;
         }
         else
         {
             PlayerCanvas.instance.SetObjectNameBox("");
             PlayerCanvas.instance.SetPointerImage(CursorImageType.pointer);
         }
+        // Confirm is consumed each frame, whatever the ray hits, so a press never carries over to
+        // a later frame.
+        confirmInputPressed = false;
     }
     
     public IEnumerator LerpObject(Transform objectToLerp, Transform destination)
@@ -251,6 +252,8 @@ public class HousePlayer : MonoBehaviour
             }
             if (ValidateItemPlacement(leftHeldObject) == true)
             {
+                // The item stays on the Surface, in that surface's scene.
+                leftHeldObject.transform.SetParent(hit.collider.GetComponent<Surface>().transform);
                 leftHeldObject.transform.position = cursorSphere.transform.position;
                 leftHeldObject.transform.rotation = cursorSphere.transform.rotation;
                 leftHeldObject.PutDown();
@@ -271,9 +274,12 @@ public class HousePlayer : MonoBehaviour
         }
     }
     
+    /// <summary>
+    /// Valid only where the cursor's ray hit a Surface.
+    /// </summary>
     public bool ValidateItemPlacement(HoldableObject placedItem)
     {
-        return true;
+        return hit.collider != null && hit.collider.GetComponent<Surface>() != null;
     }
     
     public void UpdateStance()
@@ -299,11 +305,10 @@ public class HousePlayer : MonoBehaviour
                 rightHeldObject = newHeldObject;
                 break;
         }
-        // Snaps to the hand origin, then applies the hold rotation. Scale is forced to 1 and
-        // startScale is not used.
+        // Snaps to the hand origin, then applies the hold rotation and the item's own start scale.
         newHeldObject.transform.localPosition = new Vector3(0, 0, 0);
         newHeldObject.transform.localRotation = Quaternion.Euler(0f,0f,0f) * newHeldObject.holdRotationOffset;
-        newHeldObject.transform.localScale = new Vector3(1, 1, 1);
+        newHeldObject.transform.localScale = newHeldObject.startScale;
     }
     
     public void SetFPSPlayerInLevelBounds(bool withinBounds)
@@ -319,7 +324,11 @@ public class HousePlayer : MonoBehaviour
     #region Button Inputs
     private void InteractModeInput(InputAction.CallbackContext context)
     {
-        
+        // Each press toggles interact mode.
+        if (context.performed)
+        {
+            SetIsInteracting(!isInteracting);
+        }
     }
     
     private void LeftHandInteract(InputAction.CallbackContext context)

@@ -96,7 +96,7 @@ public class PlayerCanvas : MonoBehaviour
     public void CreateObjectDialog(GameObject trackedObject, DialogBoxData dialog)
     {
         currentThoughtPrefab = Instantiate(dialogBoxPrefab, canvas.transform);
-        currentThoughtPrefab.GetComponent<DialogBoxOLD>().SetTrackingTransform(trackedObject.transform, new Vector3());
+        currentThoughtPrefab.GetComponent<DialogBoxOLD>().SetTrackingTransform(trackedObject.transform, trackedObject.GetComponent<WorldObject>().thoughtBoxOffset);
         inDialogue = true;
     }
 
@@ -133,12 +133,11 @@ public class PlayerCanvas : MonoBehaviour
                 currentlyHoveredUI = null;
             }
         }
-        if (currentlyHoveredUI == null)
+        if (currentlyHoveredUI != previouslyHoveredUI)
         {
             if (previouslyHoveredUI != null)
             {
-                // The exit event only fires when nothing is hovered, so moving straight from one
-                // UI to another sends no exit to the first.
+                // Whenever the hovered UI changes, the one left gets its exit.
                 ExecuteEvents.Execute(previouslyHoveredUI, pointerEventData, ExecuteEvents.pointerExitHandler);
             }
         }

@@ -49,6 +49,12 @@ public class HouseTests
         Engine.Frame(Game.DeltaTime);
         Assert.Equal(new Vector2(960, 740), canvas.currentCursorPosition);
         Assert.False(canvas.objectNameBox.activeSelf);
+
+        // High in the view, the player's own head trigger does not block the ray.
+        Find("Radio").transform.position = new Vector3(0, 3.6f, 5);
+        Game.PointAt("Radio");
+        Assert.True(canvas.objectNameBox.activeSelf);
+        Assert.Equal("Radio", player.focusedObjectData.objectName);
     }
 
     [Fact]
@@ -70,6 +76,11 @@ public class HouseTests
         Game.PointAt("Mug");
         Game.Tap("<Keyboard>/space");
         Assert.False(canvas.dialogueRunner.IsDialogueRunning);
+        // A press over empty space is not kept for the next object pointed at.
+        Game.MoveCursorTo(new Vector2(960, 1000));
+        Game.Tap("<Keyboard>/space");
+        Game.PointAt("Radio");
+        Assert.False(canvas.dialogueRunner.IsDialogueRunning);
 
         Game.PointAt("Radio");
         Game.Tap("<Keyboard>/space");
@@ -80,24 +91,37 @@ public class HouseTests
         Assert.Equal("Radio", player.focusedObjectData.objectName);
         Assert.False(canvas.objectNameBox.activeSelf);
         Assert.True(sphere == player.cursorSphere.transform.position);
+
+        // Nor is a press made during dialogue kept for after it.
+        Game.PointAt("Radio");
+        Game.Tap("<Keyboard>/space");
+        canvas.dialogueRunner.Stop();
+        Game.Run(0.1f);
+        Assert.False(canvas.dialogueRunner.IsDialogueRunning);
     }
 
     [Fact]
     public void LeftHandPicksUpAHoldableIntoTheLeftHand()
     {
         StartInHouse();
-        var mug = Find("Mug").GetComponent<HoldableObject>();
-        mug.holdRotationOffset = Quaternion.Euler(0, 30, 0);
-        PickUpMug();
-        Assert.Same(mug, player.leftHeldObject);
-        Assert.Same(player.leftHandTransform, mug.transform.parent);
-        Assert.True(mug.transform.localPosition == Vector3.zero);
-        Assert.True(mug.transform.localRotation == Quaternion.Euler(0, 30, 0));
-        Assert.True(mug.transform.localScale == Vector3.one);
-        Assert.False(mug.GetComponent<Collider>().enabled);
-        Assert.Equal(ShadowCastingMode.Off, mug.GetComponent<Renderer>().shadowCastingMode);
+        var book = new GameObject("Book").AddComponent<HoldableObject>();
+        book.transform.position = new Vector3(0.5f, 1.1f, 3);
+        book.transform.localScale = new Vector3(1.5f, 1.5f, 1.5f);
+        book.gameObject.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.1f, 0.3f);
+        book.gameObject.AddComponent<Renderer>();
+        book.holdRotationOffset = Quaternion.Euler(0, 30, 0);
+        Game.PointAt("Book");
+        Game.Tap("<Mouse>/leftButton");
+        Assert.Same(book, player.leftHeldObject);
+        Assert.Same(player.leftHandTransform, book.transform.parent);
+        Assert.True(book.transform.localPosition == Vector3.zero);
+        Assert.True(book.transform.localRotation == Quaternion.Euler(0, 30, 0));
+        Assert.True(book.transform.localScale == new Vector3(1.5f, 1.5f, 1.5f));
+        Assert.False(book.GetComponent<Collider>().enabled);
+        Assert.Equal(ShadowCastingMode.Off, book.GetComponent<Renderer>().shadowCastingMode);
 
         // Handed another object than the focused one, the hand takes the object it is handed.
+        var mug = Find("Mug").GetComponent<HoldableObject>();
         var radio = Find("Radio");
         Game.PointAt("Radio");
         player.SetNewHeldObject(HandEnum.Right, mug);
@@ -119,6 +143,15 @@ public class HouseTests
         Game.Tap("<Mouse>/leftButton");
         Game.Run(1f);
         var door = Find("Door").GetComponent<DoorHinged>();
+        Assert.True(door.isOpen);
+        Assert.True(door.transform.localRotation == door.openedRotation);
+
+        // Clicked again mid-swing, the door turns back from where it is and stays there.
+        var handle = Find("Handle").GetComponent<DoorHandle>();
+        handle.OnClick();
+        Game.Run(0.25f);
+        handle.OnClick();
+        Game.Run(1f);
         Assert.True(door.isOpen);
         Assert.True(door.transform.localRotation == door.openedRotation);
     }
@@ -150,6 +183,16 @@ public class HouseTests
         StartInHouse();
         PickUpMug();
         var mug = Find("Mug").GetComponent<HoldableObject>();
+        // Over the floor, which is no Surface, the release puts the mug back in the hand.
+        Game.MoveCursorTo(Game.CanvasPointOf(new Vector3(-2f, 0, 4f)));
+        Engine.Press("<Mouse>/leftButton");
+        Game.Run(0.5f);
+        Engine.Release("<Mouse>/leftButton");
+        Game.Run(0.1f);
+        Assert.Same(mug, player.leftHeldObject);
+        Assert.Same(player.leftHandTransform, mug.transform.parent);
+        Assert.True(mug.transform.localPosition == Vector3.zero);
+
         Game.MoveCursorTo(Game.CanvasPointOf(new Vector3(0.3f, 1f, 3f)));
         var target = player.cursorSphere.transform.position;
         float start = Vector3.Distance(mug.transform.position, target);
@@ -164,6 +207,11 @@ public class HouseTests
         Assert.True(mug.transform.position == target);
         Assert.True(mug.GetComponent<Collider>().enabled);
         Assert.Equal(ShadowCastingMode.On, mug.GetComponent<Renderer>().shadowCastingMode);
+        // It stays on the table, in the channel's scene, when the player moves.
+        Assert.Same(Find("Table").transform, mug.transform.parent);
+        Assert.Equal("House", mug.gameObject.scene.name);
+        player.transform.position += new Vector3(1, 0, 0);
+        Assert.True(mug.transform.position == target);
     }
 
     [Fact]
@@ -198,6 +246,8 @@ public class HouseTests
         door.openedDelta = new Vector3(2, 0, 0);
         Engine.Frame(Game.DeltaTime);
         door.ToggleDoor();
+        // The toggle is kept, so that the next one stops it.
+        Assert.NotNull(door.toggleCoroutine);
         Game.Run(1f);
         Assert.True(door.isOpen);
         Assert.True(door.transform.localPosition == new Vector3(2, 0, 8));
@@ -237,8 +287,14 @@ public class HouseTests
         Assert.Equal("A button", canvas.objectNameBoxText.text);
         Game.Tap("<Gamepad>/buttonSouth");
         Assert.Equal(1, recorder.clicks);
-        Game.MoveCursorTo(new Vector2(960, 540));
+        // Moving straight onto a neighbour sends the first its exit.
+        var neighbour = Object.Instantiate(button, canvas.transform).GetComponent<tooltipUiElement>();
+        ((RectTransform)neighbour.transform).anchoredPosition = new Vector2(400, 300);
+        Game.MoveCursorTo(new Vector2(400, 300));
+        Assert.True(neighbour.isPointerInside);
         Assert.False(tooltip.isPointerInside);
+        Game.MoveCursorTo(new Vector2(960, 540));
+        Assert.False(neighbour.isPointerInside);
         Assert.Equal("Radio", canvas.objectNameBoxText.text);
 
         canvas.SetPointerImage(CursorImageType.magnifier);
@@ -266,7 +322,8 @@ public class HouseTests
         bubble.SetThoughtText("A radio.");
         Engine.Frame(Game.DeltaTime);
         Assert.Equal("A radio.", bubble.thoughtText.text);
-        Assert.True(((RectTransform)bubble.transform).anchoredPosition == new Vector2(960, 540));
+        // Above the radio by its thought box offset.
+        Assert.Equal(0f, (((RectTransform)bubble.transform).anchoredPosition - Game.CanvasPointOf(new Vector3(0, 2f, 5))).magnitude, 2);
         Assert.True(bubble.thoughtText.gameObject.activeSelf && bubble.backgroundTransform.gameObject.activeSelf);
 
         radio.transform.position = new Vector3(0, 1.6f, -5);
@@ -300,12 +357,16 @@ public class HouseTests
         var fps = player.GetComponent<FPSController>();
         fps.move.Disable();
         fps.look.Disable();
-        player.SetIsInteracting(false);
+        Game.Tap("<Keyboard>/e");
+        Assert.False(player.isInteracting);
         Assert.True(fps.move.enabled && fps.look.enabled);
         Assert.False(canvas.cursorTransform.gameObject.activeSelf);
         Assert.True(canvas.currentThoughtPrefab.GetComponent<Animator>().GetBool("Close"));
         Game.Run(0.5f);
         Assert.True(canvas.currentThoughtPrefab == null);
+        Game.Tap("<Keyboard>/e");
+        Assert.True(player.isInteracting);
+        Assert.True(canvas.cursorTransform.gameObject.activeSelf);
     }
 
     [Fact]
