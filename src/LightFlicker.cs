@@ -46,13 +46,11 @@ public class LightFlicker : MonoBehaviour
         {
             auraLight = gameObject.GetComponent<AuraLight>();
         }
-
-        // OnEnable also starts the coroutine, so on first activation two loops run side by side.
-        StartCoroutine(FlickerLight());
     }
 
     private void OnEnable()
     {
+        // The only start of the loop, so it restarts whenever the object is enabled again.
         StartCoroutine(FlickerLight());
     }
 

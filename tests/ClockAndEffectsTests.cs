@@ -119,35 +119,43 @@ public class ClockAndEffectsTests
     {
         Game.Start();
         Random.InitState(3);
+        // Built inactive and then activated, as a scene's objects are.
         var lamp = new GameObject("Lamp");
+        lamp.SetActive(false);
         var light = lamp.AddComponent<Light>();
         var renderer = lamp.AddComponent<Renderer>();
         var flicker = lamp.AddComponent<LightFlicker>();
         flicker.lightOffColor = Color.black;
-        int ons = 0, offs = 0;
-        flicker.eventOn.AddListener(() => ons++);
-        flicker.eventOff.AddListener(() => offs++);
+        (flicker.offMin, flicker.offMax) = (0.3f, 0.6f);
+        var events = new List<(bool on, float time)>();
+        flicker.eventOn.AddListener(() => events.Add((true, Time.time)));
+        flicker.eventOff.AddListener(() => events.Add((false, Time.time)));
+        lamp.SetActive(true);
         var states = new List<bool>();
         for (int i = 0; i < 60; i++)
         {
             Engine.Frame(Game.DeltaTime);
             states.Add(light.enabled);
-            Assert.True(renderer.material.color == (light.enabled ? flicker.lightOnColor : flicker.lightOffColor));
+            // The renderer is looked up in Start, after the first on began.
+            if (events.Count > 1)
+                Assert.True(renderer.material.color == (light.enabled ? flicker.lightOnColor : flicker.lightOffColor));
         }
         Assert.Contains(true, states);
         Assert.Contains(false, states);
-        Assert.True(ons > 2 && offs > 2);
-        // No on or off run outlasts the bounds (0.5 s, ten frames), two loops running side by side.
-        var runs = new List<int> { 1 };
-        for (int i = 1; i < states.Count; i++)
-            if (states[i] == states[i - 1]) runs[^1]++; else runs.Add(1);
-        Assert.True(runs.Max() <= 10);
+        // One loop: on and off alternate, each period within its range (give or take a frame).
+        Assert.True(events.Count > 5);
+        for (int i = 1; i < events.Count; i++)
+        {
+            Assert.NotEqual(events[i - 1].on, events[i].on);
+            var (min, max) = events[i - 1].on ? (flicker.onMin, flicker.onMax) : (flicker.offMin, flicker.offMax);
+            Assert.InRange(events[i].time - events[i - 1].time, min - 1e-4f, max + Game.DeltaTime + 1e-4f);
+        }
 
         flicker.StopFlickering();
         Game.Run(1f);
-        int stopped = ons + offs;
+        int stopped = events.Count;
         Game.Run(2f);
-        Assert.Equal(stopped, ons + offs);
+        Assert.Equal(stopped, events.Count);
 
         MasterController.instance.reducedFlashing = true;
         var calm = new GameObject("Calm Lamp").AddComponent<LightFlicker>();
