@@ -83,6 +83,15 @@ public static class Game
         }
     }
 
+    /// <summary>Opens the channel menu, the part of the scene's own UI, and runs the frame in which it starts.</summary>
+    public static ChannelMenu OpenChannelMenu()
+    {
+        var menu = GameObject.Find("HUD").transform.Cast<Transform>().Select(t => t.GetComponent<ChannelMenu>()).First(m => m != null);
+        menu.gameObject.SetActive(true);
+        Engine.Frame(DeltaTime);
+        return menu;
+    }
+
     public static string LoadedScenes() => string.Join(", ", Enumerable.Range(0, UnityEngine.SceneManagement.SceneManager.sceneCount)
         .Select(i => UnityEngine.SceneManagement.SceneManager.GetSceneAt(i).name));
 
@@ -272,6 +281,8 @@ public static class Game
             item.channelName = Add<TextMeshProUGUI>("Name", item.transform);
             return item;
         }).ToArray();
+        // The scene holds the menu shut; its own UI opens it (OpenChannelMenu).
+        menu.gameObject.SetActive(false);
     }
 
     /// <summary>The Dream House channel: things to point at, a door, a mug, the sun and the day's timeline.</summary>

@@ -1,6 +1,7 @@
 // Starts the game on the stand-in and plays a short scripted session, printing what it shows.
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using UnityEngine;
@@ -22,6 +23,12 @@ static class Program
         Console.WriteLine($"Player: {MasterController.instance.GetPlayerName()}");
         Game.Run(1f);
         Say("Started on the starting channel:");
+
+        var menu = Game.OpenChannelMenu();
+        string Rows() => string.Join(", ", menu.channelMenuItems.Select(i => i.channelName.text == "" ? "(blank)" : i.channelName.text));
+        Console.WriteLine($"Channel menu opened: {Rows()}");
+        menu.NavigateChannelMenu(-1);
+        Console.WriteLine($"Channel menu, one step up: {Rows()}");
 
         var canvas = PlayerCanvas.instance;
         Say($"Pointing at: {canvas.objectNameBoxText.text}");

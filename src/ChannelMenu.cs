@@ -70,9 +70,10 @@ public class ChannelMenu : MonoBehaviour
         for (int i = 0; i < channelMenuItems.Length; i++)
         {
             int channelIndex = indexOfTopDisplayedChannel + i;
-            // Rows past the end of the list keep whatever text they showed before.
+            // Rows past the end of the list are blanked.
             if( channelIndex >= activeChannels.Count){
-                break;
+                channelMenuItems[i].PopulateBlankMenuItem();
+                continue;
             }
             if (activeChannels[channelIndex] != null)
             {

@@ -21,6 +21,7 @@ public class TVController : MonoBehaviour
 
     public static TVController instance;
     bool isLoadingChannel;
+    Coroutine displayCurrentChannelUICoroutine;
 
     public bool tvInterfaceActive;
     public bool initialSceneUnloaded;
@@ -309,8 +310,9 @@ public class TVController : MonoBehaviour
 
         UpdateCurrentChannelIndex();
         isLoadingChannel = false;
-        StopCoroutine(DisplayCurrentChannelUI());
-        StartCoroutine(DisplayCurrentChannelUI());
+        if (displayCurrentChannelUICoroutine != null)
+            StopCoroutine(displayCurrentChannelUICoroutine);
+        displayCurrentChannelUICoroutine = StartCoroutine(DisplayCurrentChannelUI());
         yield return null;
     }
 

@@ -245,25 +245,32 @@ public class TVTests
         Engine.Release(KeyCode.Alpha2);
         Assert.Same(tv.allChannels[3], tv.activeChannel);
         Assert.Equal("COMMON SCENE, Weather", Game.LoadedScenes());
+        // Key 2 1.2 s after key 3: News's number shows its full 2 s, not hidden by Weather's timer.
+        Game.Run(0.7f);
         Engine.Press(KeyCode.Alpha2);
         Game.Run(0.5f);
         Engine.Release(KeyCode.Alpha2);
         Assert.Same(tv.allChannels[2], tv.activeChannel);
+        Game.Run(0.7f);
+        Assert.True(tv.channelNumberText.enabled);
+        Assert.Equal("2", tv.channelNumberText.text);
     }
 
     [Fact]
     public void TheChannelMenuListsUpToTheLastUnlockedChannelFromTheActiveOne()
     {
         StartOnDreamHouse();
-        var menu = GameObject.Find("Channel Menu").GetComponent<ChannelMenu>();
+        var menu = Game.OpenChannelMenu();
         Assert.Equal(new[] { "Title", "Dream House", null, "Weather" }, menu.activeChannels.Select(c => c?.channelName));
-        Assert.Equal(1, menu.FindCurrentChannelIndexInActiveChannels());
+        // It opens on the active channel; rows past the end are blank.
+        Assert.Equal(1, menu.indexOfTopDisplayedChannel);
+        Assert.Equal(new[] { "Dream House", "", "Weather", "" }, menu.channelMenuItems.Select(i => i.channelName.text));
         // Navigation stops at either end of the list.
         for (int i = 0; i < 5; i++) menu.NavigateChannelMenu(-1);
         Assert.Equal(0, menu.indexOfTopDisplayedChannel);
         Assert.Equal(new[] { "Title", "Dream House", "", "Weather" }, menu.channelMenuItems.Select(i => i.channelName.text));
         menu.NavigateChannelMenu(1);
-        Assert.Equal(new[] { "Dream House", "", "Weather", "Weather" }, menu.channelMenuItems.Select(i => i.channelName.text));
+        Assert.Equal(new[] { "Dream House", "", "Weather", "" }, menu.channelMenuItems.Select(i => i.channelName.text));
         for (int i = 0; i < 5; i++) menu.NavigateChannelMenu(1);
         Assert.Equal(3, menu.indexOfTopDisplayedChannel);
     }
