@@ -60,6 +60,9 @@ public class TVController : MonoBehaviour
 
     private void Awake()
     {
+        // Created first, even in a newcomer that destroys itself, because OnEnable, which runs
+        // right after, and OnDisable read its actions.
+        televisionInput = new GlobalPlayerInput();
         // FindObjectsOfType counts this object too, so more than one means a controller already
         // exists; the newcomer destroys itself.
         if (FindObjectsOfType<TVController>().Length > 1)
@@ -73,8 +76,6 @@ public class TVController : MonoBehaviour
         }
         // Survives scene loads so that channel scenes can be swapped underneath it.
         DontDestroyOnLoad(this.gameObject);
-        // Created in Awake because OnEnable, which runs right after, reads its actions.
-        televisionInput = new GlobalPlayerInput();
     }
 
     public void OnEnable()
@@ -96,8 +97,13 @@ public class TVController : MonoBehaviour
 
     public void OnDisable()
     {
+        tvToggle.performed -= TvToggleInput;
         tvToggle.Disable();
+        tvConfirm.performed -= TvInterfaceConfirmInput;
+        tvConfirm.canceled -= TvInterfaceConfirmInput;
         tvConfirm.Disable();
+        TVNavigation.performed -= TvNavigate;
+        TVNavigation.canceled -= TvNavigate;
         TVNavigation.Disable();
     }
 
@@ -232,7 +238,8 @@ public class TVController : MonoBehaviour
             List<Scene> activeScenes = new List<Scene>();
 
             // Loop through all loaded scenes
-            for (int i = 0; i < SceneManager.sceneCount; i++)
+            // From the last, since an unloaded scene leaves the list by the time the loop goes on.
+            for (int i = SceneManager.sceneCount - 1; i >= 0; i--)
             {
                 activeScenes.Add(SceneManager.GetSceneAt(i));
                 if (SceneManager.GetSceneAt(i).name != "COMMON SCENE")
@@ -427,7 +434,8 @@ public class TVController : MonoBehaviour
 
     public void TvNavigate(InputAction.CallbackContext context)
     {
-        if (context.performed)
+        // A canceled input reads zero, so the navigation stops.
+        if (context.performed || context.canceled)
         {
             navigationInput = context.ReadValue<Vector2>();
         }

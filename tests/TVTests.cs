@@ -180,6 +180,19 @@ public class TVTests
     }
 
     [Fact]
+    public void ASecondControllerInALoadedSceneGivesWayToTheFirst()
+    {
+        StartOnDreamHouse();
+        Engine.AddSceneToBuild(Game.ScenePath + "Second TV.unity", () => new GameObject("TVController").AddComponent<TVController>());
+        SceneManager.LoadSceneAsync("Second TV", LoadSceneMode.Additive);
+        Game.Run(0.5f);
+        Assert.Single(UnityEngine.Object.FindObjectsOfType<TVController>());
+        Assert.DoesNotContain(Debug.Logs, l => l.type == LogType.Exception);
+        Game.Tap("<Keyboard>/t");
+        Assert.True(tv.tvInterfaceActive);
+    }
+
+    [Fact]
     public void EveryBookendClipCanPlay()
     {
         StartOnDreamHouse();

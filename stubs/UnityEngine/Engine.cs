@@ -141,7 +141,7 @@ namespace UnityEngine
                 b.awoken = true;
                 Send(b, "Awake");
             }
-            if (b.enabled && !b.enableSent && b.gameObject.activeInHierarchy && !pendingDestroy.Contains(b.gameObject))
+            if (b.enabled && !b.enableSent && b.gameObject.activeInHierarchy)
             {
                 b.enableSent = true;
                 Send(b, "OnEnable");
