@@ -194,9 +194,8 @@ public static class Game
         playerCanvas.objectNameBox = nameBox.gameObject;
         playerCanvas.objectNameBoxText = Add<TextMeshProUGUI>("Name Text", nameBox.transform);
         playerCanvas.objectNameBoxText.raycastTarget = false;
-        // The cursor's own image is always under the pointer: PlayerCanvas counts a hit on it as
-        // hovering no selectable.
         var cursor = Add<Image>("Cursor", canvasObject.transform);
+        cursor.raycastTarget = false;
         playerCanvas.cursorImage = cursor;
         playerCanvas.cursorTransform = Rect(cursor.gameObject, Vector2.zero, new Vector2(32, 32));
         GameObject CursorImage(string name)

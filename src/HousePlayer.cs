@@ -81,9 +81,16 @@ public class HousePlayer : MonoBehaviour
 
     public void OnDisable()
     {
+        interactModeInput.performed -= InteractModeInput;
+        interactModeInput.canceled -= InteractModeInput;
         interactModeInput.Disable();
+        leftHandInteractInput.performed -= LeftHandInteract;
+        leftHandInteractInput.canceled -= LeftHandInteract;
         leftHandInteractInput.Disable();
+        rightHandInteractInput.performed -= RightHandInteract;
+        rightHandInteractInput.canceled -= RightHandInteract;
         rightHandInteractInput.Disable();
+        confirmInput.performed -= ConfirmInput;
         confirmInput.Disable();
         changeStanceInput.Disable();
     }
@@ -114,6 +121,8 @@ public class HousePlayer : MonoBehaviour
     public void SetIsInteracting(bool value)
     {
         isInteracting = value;
+        // A confirm pressed outside interact mode is not kept for the next object pointed at.
+        confirmInputPressed = false;
         PlayerCanvas.instance.EnableCursor(value);
         if (!value)
         {

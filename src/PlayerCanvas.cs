@@ -70,6 +70,12 @@ public class PlayerCanvas : MonoBehaviour
         clickAction.Enable();
     }
 
+    public void OnDisable()
+    {
+        cursorMoveAction.Disable();
+        clickAction.Disable();
+    }
+
     void Start()
     {
         SetPointerImage(CursorImageType.pointer);
@@ -82,7 +88,8 @@ public class PlayerCanvas : MonoBehaviour
     #region PERMANENT UPDATE
     public void Update()
     {
-        UpdateCursor();
+        // A hidden cursor neither moves, hovers nor clicks.
+        if (cursorEnabled) { UpdateCursor(); }
         DialogueInputSignal();
     }
     #endregion
@@ -111,11 +118,12 @@ public class PlayerCanvas : MonoBehaviour
         cursorTransform.anchoredPosition = currentCursorPosition;
         // The click goes to the UI hovered last frame, since the hover scan runs below.
         if (clickAction.WasPerformedThisFrame()) { TriggerClick(); }
-        pointerEventData.position = cursorTransform.anchoredPosition;
+        // UI raycasts take screen pixels, so the canvas position is converted first.
+        pointerEventData.position = CanvasToScreenPosition(cursorTransform.anchoredPosition);
         List<RaycastResult> results = new List<RaycastResult>();
         EventSystem.current.RaycastAll(pointerEventData, results);
-        // Results are sorted front to back. The first Selectable wins. A non-selectable hit before
-        // it sets hovered to null, and if nothing hits, the old value stays.
+        // Results are sorted front to back. The first Selectable wins; with none, hovered is null.
+        currentlyHoveredUI = null;
         for (int i = 0; i < results.Count; i++)
         {
             if(results[i].gameObject.GetComponent<Selectable>())

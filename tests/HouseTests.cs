@@ -81,6 +81,12 @@ public class HouseTests
         Game.Tap("<Keyboard>/space");
         Game.PointAt("Radio");
         Assert.False(canvas.dialogueRunner.IsDialogueRunning);
+        // Nor is a press made outside interact mode.
+        Game.Tap("<Keyboard>/e");
+        Game.Tap("<Keyboard>/space");
+        Game.Tap("<Keyboard>/e");
+        Game.PointAt("Radio");
+        Assert.False(canvas.dialogueRunner.IsDialogueRunning);
 
         Game.PointAt("Radio");
         Game.Tap("<Keyboard>/space");
@@ -281,6 +287,7 @@ public class HouseTests
         tooltip.hoverTooltip = "A button";
         var recorder = button.AddComponent<PointerRecorder>();
 
+        // The canvas (1920x1080) is larger than the screen (1280x720): hover follows the cursor.
         Game.MoveCursorTo(new Vector2(300, 300));
         Assert.True(tooltip.isPointerInside);
         Assert.Same(button, canvas.currentlyHoveredUI);
@@ -293,6 +300,7 @@ public class HouseTests
         Game.MoveCursorTo(new Vector2(400, 300));
         Assert.True(neighbour.isPointerInside);
         Assert.False(tooltip.isPointerInside);
+        // Onto a spot where no UI is hit at all.
         Game.MoveCursorTo(new Vector2(960, 540));
         Assert.False(neighbour.isPointerInside);
         Assert.Equal("Radio", canvas.objectNameBoxText.text);
@@ -300,8 +308,16 @@ public class HouseTests
         canvas.SetPointerImage(CursorImageType.magnifier);
         Assert.Equal(new[] { false, false, false, true },
             new[] { canvas.pointerCursor, canvas.pointCursor, canvas.hourglassCursor, canvas.magnifierCursor }.Select(c => c.activeSelf));
+        // Hidden, the cursor neither moves nor clicks.
+        Game.MoveCursorTo(new Vector2(300, 300));
         canvas.EnableCursor(false);
         Assert.False(canvas.cursorTransform.gameObject.activeSelf);
+        var hidden = canvas.currentCursorPosition;
+        Engine.SetControl("<Gamepad>/leftStick", new Vector2(1, 0));
+        Game.Tap("<Gamepad>/buttonSouth");
+        Engine.Release("<Gamepad>/leftStick");
+        Assert.Equal(1, recorder.clicks);
+        Assert.True(hidden == canvas.currentCursorPosition);
         canvas.currentCursorPosition = new Vector2(10, 10);
         canvas.EnableCursor(true);
         Assert.True(canvas.cursorTransform.gameObject.activeSelf);

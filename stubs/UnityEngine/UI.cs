@@ -39,16 +39,21 @@ namespace UnityEngine.EventSystems
 
         /// <summary>
         /// The UI objects under a canvas with a GraphicRaycaster (a raycast-target Graphic or a
-        /// Selectable) whose rectangle holds the pointer, front-most (drawn last) first.
+        /// Selectable) whose rectangle holds the pointer, front-most (drawn last) first. The
+        /// pointer is in screen pixels; the canvas spans the screen.
         /// </summary>
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
         {
             raycastResults.Clear();
             foreach (var raycaster in FindObjectsOfType<UI.GraphicRaycaster>().Where(r => r.isActiveAndEnabled))
+            {
+                var size = ((RectTransform)raycaster.transform).sizeDelta;
+                var point = new Vector2(eventData.position.x / Screen.width * size.x, eventData.position.y / Screen.height * size.y);
                 foreach (var go in raycaster.gameObject.Hierarchy().Skip(1).Reverse())
-                    if (go.activeInHierarchy && go.transform is RectTransform rect && rect.CanvasRect().Contains(eventData.position)
+                    if (go.activeInHierarchy && go.transform is RectTransform rect && rect.CanvasRect().Contains(point)
                         && (go.GetComponents<UI.Graphic>().Any(g => g.enabled && g.raycastTarget) || go.GetComponent<UI.Selectable>() != null))
                         raycastResults.Add(new RaycastResult { gameObject = go });
+            }
         }
     }
 
