@@ -21,8 +21,9 @@ public class CameraEffectManager : MonoBehaviour
     {
         if (postProcessingVolume != null && postProcessingVolume.sharedProfile != null)
         {
-            // Clone the shared profile to create a non-shared version
+            // Clone the shared profile, and its settings, to create a non-shared version
             postProcessingVolume.profile = Instantiate(postProcessingVolume.sharedProfile);
+            postProcessingVolume.profile.settings = postProcessingVolume.sharedProfile.settings.ConvertAll(setting => Instantiate(setting));
         }
         else
         {
@@ -51,8 +52,8 @@ public class CameraEffectManager : MonoBehaviour
 
     public void RestoreOriginalPostProcessSettings()
     {
-        // Swaps in the inspector list of settings on the current profile rather than restoring
-        // values one by one.
-        postProcessingVolume.profile.settings = originalSettings;
+        // Swaps in copies of the inspector list of settings on the current profile rather than
+        // restoring values one by one; later edits change the copies, not the originals.
+        postProcessingVolume.profile.settings = originalSettings.ConvertAll(setting => Instantiate(setting));
     }
 }

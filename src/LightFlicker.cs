@@ -6,7 +6,7 @@ using UnityEngine.Events;
 
 public class LightFlicker : MonoBehaviour
 {
-    public Color lightOnColor = new Color(255, 255, 255);
+    public Color lightOnColor = new Color(1, 1, 1);
     public Color lightOffColor;
     public float onMin = 0.1f, onMax = 0.5f, offMin = 0.1f, offMax = 0.5f, reducedFlashingAmount = 5f;
     public bool flickering = false;
@@ -23,11 +23,11 @@ public class LightFlicker : MonoBehaviour
         reducedFlashingAmount = 5;
         if(MasterController.instance.reducedFlashing)
         {
-            // In reduced flashing mode, intervals can reach 3 seconds, so changes come less often
-            // on average.
-            onMin = 0.01f;
+            // In reduced flashing mode, the shortest interval is reducedFlashingAmount times the
+            // normal one and intervals can reach 3 seconds, so changes come less often.
+            onMin *= reducedFlashingAmount;
             onMax = 3;
-            offMin = 0.01f;
+            offMin *= reducedFlashingAmount;
             offMax = 3; 
         }
 

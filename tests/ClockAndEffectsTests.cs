@@ -160,7 +160,8 @@ public class ClockAndEffectsTests
         MasterController.instance.reducedFlashing = true;
         var calm = new GameObject("Calm Lamp").AddComponent<LightFlicker>();
         Engine.Frame(Game.DeltaTime);
-        Assert.Equal((0.01f, 3f, 0.01f, 3f), (calm.onMin, calm.onMax, calm.offMin, calm.offMax));
+        // Reduced flashing never flashes faster than normal.
+        Assert.Equal((0.5f, 3f, 0.5f, 3f), (calm.onMin, calm.onMax, calm.offMin, calm.offMax));
     }
 
     [Fact]
@@ -213,17 +214,26 @@ public class ClockAndEffectsTests
         var volume = Camera.main.GetComponent<PostProcessVolume>();
         Assert.Same(volume, manager.postProcessingVolume);
         Assert.NotSame(volume.sharedProfile, volume.profile);
-        Assert.Equal(volume.sharedProfile.settings, volume.profile.settings);
+        Assert.Equal(volume.sharedProfile.settings.Select(s => s.GetType()), volume.profile.settings.Select(s => s.GetType()));
+        bool NTSC() => volume.profile.settings.OfType<RLPro_NTSC>().Single().enabled.value;
         manager.EnableNTSC(false);
-        Assert.False(volume.profile.settings.OfType<RLPro_NTSC>().Single().enabled.value);
+        Assert.False(NTSC());
         manager.EnableNTSC(true);
-        Assert.True(volume.profile.settings.OfType<RLPro_NTSC>().Single().enabled.value);
+        Assert.True(NTSC());
+        // Each restore brings back the original settings, whatever was edited before it.
+        manager.EnableNTSC(false);
+        manager.RestoreOriginalPostProcessSettings();
+        Assert.True(NTSC());
+        manager.EnableNTSC(false);
+        manager.RestoreOriginalPostProcessSettings();
+        Assert.True(NTSC());
+        Assert.True(volume.sharedProfile.settings.OfType<RLPro_NTSC>().Single().enabled.value);
 
         var channelProfile = ScriptableObject.CreateInstance<PostProcessProfile>();
         manager.UpdateChannelPostProcessing(channelProfile);
         Assert.Same(channelProfile, volume.profile);
         manager.RestoreOriginalPostProcessSettings();
-        Assert.Same(manager.originalSettings, volume.profile.settings);
+        Assert.Equal(manager.originalSettings.Select(s => s.GetType()), channelProfile.settings.Select(s => s.GetType()));
 
         new GameObject("Bare").AddComponent<CameraEffectManager>();
         Engine.Frame(Game.DeltaTime);

@@ -25,7 +25,7 @@ namespace UnityEngine
         public override int GetHashCode() => id;
         public override string ToString() => $"{name} ({GetType().Name})";
 
-        internal Object CloneObject()
+        internal virtual Object CloneObject()
         {
             var clone = (Object)MemberwiseClone();
             clone.id = ++nextId;

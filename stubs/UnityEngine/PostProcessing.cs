@@ -41,6 +41,7 @@ namespace UnityEngine.Rendering.PostProcessing
     public abstract class ParameterOverride
     {
         public bool overrideState;
+        internal ParameterOverride Copy() => (ParameterOverride)MemberwiseClone();
     }
 
     [Serializable]
@@ -58,6 +59,15 @@ namespace UnityEngine.Rendering.PostProcessing
     public class PostProcessEffectSettings : ScriptableObject
     {
         public BoolParameter enabled = new BoolParameter { value = true, overrideState = true };
+
+        /// <summary>As Unity's serializer does, a copy gets its own parameters.</summary>
+        internal override Object CloneObject()
+        {
+            var clone = base.CloneObject();
+            foreach (var field in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => typeof(ParameterOverride).IsAssignableFrom(f.FieldType)))
+                field.SetValue(clone, ((ParameterOverride)field.GetValue(this))?.Copy());
+            return clone;
+        }
     }
 
     public class PostProcessProfile : ScriptableObject
