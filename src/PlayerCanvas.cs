@@ -136,10 +136,6 @@ public class PlayerCanvas : MonoBehaviour
                 currentlyHoveredUI = results[i].gameObject;
                 break;
             }
-            else
-            {
-                currentlyHoveredUI = null;
-            }
         }
         if (currentlyHoveredUI != previouslyHoveredUI)
         {

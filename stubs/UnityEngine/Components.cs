@@ -220,10 +220,13 @@ namespace UnityEngine
             localPoint = default;
             var size = rect.GetComponentInParent<Canvas>()?.GetComponent<RectTransform>()?.sizeDelta ?? Vector2.zero;
             if (size.x == 0 || size.y == 0) return false;
-            var canvasPoint = new Vector2(screenPoint.x / Screen.width * size.x, screenPoint.y / Screen.height * size.y);
-            localPoint = canvasPoint - rect.CanvasRect().center;
+            localPoint = ScreenToCanvasPoint(screenPoint, size) - rect.CanvasRect().center;
             return true;
         }
+
+        /// <summary>A screen point in the units of a canvas of this size, the canvas spanning the screen.</summary>
+        internal static Vector2 ScreenToCanvasPoint(Vector2 screenPoint, Vector2 canvasSize) =>
+            new Vector2(screenPoint.x / Screen.width * canvasSize.x, screenPoint.y / Screen.height * canvasSize.y);
     }
 }
 

@@ -47,8 +47,7 @@ namespace UnityEngine.EventSystems
             raycastResults.Clear();
             foreach (var raycaster in FindObjectsOfType<UI.GraphicRaycaster>().Where(r => r.isActiveAndEnabled))
             {
-                var size = ((RectTransform)raycaster.transform).sizeDelta;
-                var point = new Vector2(eventData.position.x / Screen.width * size.x, eventData.position.y / Screen.height * size.y);
+                var point = RectTransformUtility.ScreenToCanvasPoint(eventData.position, ((RectTransform)raycaster.transform).sizeDelta);
                 foreach (var go in raycaster.gameObject.Hierarchy().Skip(1).Reverse())
                     if (go.activeInHierarchy && go.transform is RectTransform rect && rect.CanvasRect().Contains(point)
                         && (go.GetComponents<UI.Graphic>().Any(g => g.enabled && g.raycastTarget) || go.GetComponent<UI.Selectable>() != null))
