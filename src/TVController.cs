@@ -112,7 +112,7 @@ public class TVController : MonoBehaviour
     {
         if(freqAudio == null && freqText.gameObject.GetComponent<AudioSource>() != null)
         {
-            freqAudio = (freqText.gameObject.GetComponent<AudioSource>());
+            freqAudio = freqText.gameObject.GetComponent<AudioSource>();
         }
         allChannels = channelLibrary.allChannels;
         
@@ -244,7 +244,7 @@ public class TVController : MonoBehaviour
                 activeScenes.Add(SceneManager.GetSceneAt(i));
                 if (SceneManager.GetSceneAt(i).name != "COMMON SCENE")
                 {
-                    AsyncOperation asyncUnload = SceneManager.UnloadSceneAsync(SceneManager.GetSceneAt(i));
+                    SceneManager.UnloadSceneAsync(SceneManager.GetSceneAt(i));
                     yield return null;
                 }
             }
@@ -342,9 +342,9 @@ public class TVController : MonoBehaviour
 
     void UpdateActiveChannels()
     {
-        foreach (TVChannel x in allChannels)
+        foreach (TVChannel channel in allChannels)
         {
-            if (x.isUnlocked) { allActiveChannels.Add(x); }
+            if (channel.isUnlocked) { allActiveChannels.Add(channel); }
         }
 
     }
@@ -359,11 +359,11 @@ public class TVController : MonoBehaviour
     {
         // Frequencies match at the two decimals that are displayed. The first match is marked
         // unlocked, then switched to; no match does nothing.
-        foreach (TVChannel x in allChannels)
+        foreach (TVChannel channel in allChannels)
         {
-            if (System.Math.Round(freqParam, 2) == System.Math.Round(x.freq, 2)) {
-                x.isUnlocked = true;
-                StartCoroutine(SwitchChannel(x));
+            if (System.Math.Round(freqParam, 2) == System.Math.Round(channel.freq, 2)) {
+                channel.isUnlocked = true;
+                StartCoroutine(SwitchChannel(channel));
                 break;
             }
         }
@@ -395,8 +395,8 @@ public class TVController : MonoBehaviour
     void DisplayAppropriateChannelArrows()
     {
         // The arrows hide at either end of the list; allChannels must not be empty.
-        channelNumberArrowDown.enabled = (activeChannel != allChannels[0]) ? true : false;
-        channelNumberArrowUp.enabled = (activeChannel != allChannels[allChannels.Length - 1]) ? true : false;
+        channelNumberArrowDown.enabled = activeChannel != allChannels[0];
+        channelNumberArrowUp.enabled = activeChannel != allChannels[allChannels.Length - 1];
     }
 
     void DisplayFreqWithCorrectFormatting(float freq)
@@ -408,7 +408,7 @@ public class TVController : MonoBehaviour
             return;
         }
         // Always shows two decimals, e.g. 101.5 gives "101.50MHz".
-        freqText.text = string.Format(System.Math.Round(freq, 2).ToString("F2")) + "MHz";
+        freqText.text = System.Math.Round(freq, 2).ToString("F2") + "MHz";
     }
 
     void TvToggleInput(InputAction.CallbackContext context)
