@@ -42,9 +42,8 @@ public class ChannelTimeline : MonoBehaviour
         // Speed that fits the whole timeline into one game day, e.g. 1200 s duration with 50 real
         // seconds per game hour gives 1200 / 1200 = 1.0.
         double gamedayTimelineSpeed = playableDirector.duration / (TimeController.instance.realTimeSecondsPerGameHour * 24);
-        double actualSpeed = gamedayTimelineSpeed;
 
-        return actualSpeed;
+        return gamedayTimelineSpeed;
     }
 
     /***************************/

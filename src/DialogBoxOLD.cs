@@ -64,7 +64,7 @@ public class DialogBoxOLD : MonoBehaviour
             // Calculate the screen position of the object describing this dialogue box
             Vector3 describedTransformScreenPosition = trackingCameraForScreenspaceObject.WorldToScreenPoint(objectToTrack.transform.position + thoughtBoxOffset);
             // Calculate the scaling ratio between the canvas resolution and the actual screen res
-            float scalingRatio = (canvasTransform.gameObject.GetComponent<CanvasScaler>().referenceResolution.y) / Screen.height;
+            float scalingRatio = canvasTransform.gameObject.GetComponent<CanvasScaler>().referenceResolution.y / Screen.height;
             // Apply that to the x and y of the screenpoint. Probably a better way to do this.
             Vector2 screenPosition = new Vector2(describedTransformScreenPosition.x * scalingRatio, describedTransformScreenPosition.y * scalingRatio);
             // Set it.
@@ -101,10 +101,10 @@ public class DialogBoxOLD : MonoBehaviour
 
     }
 
-    public void HideThought(bool hide)
+    public void HideThought(bool active)
     {
-        thoughtText.gameObject.SetActive(hide);
-        backgroundTransform.gameObject.SetActive(hide);
+        thoughtText.gameObject.SetActive(active);
+        backgroundTransform.gameObject.SetActive(active);
     }
 
     /// <summary>

@@ -315,8 +315,8 @@ public class HousePlayer : MonoBehaviour
                 break;
         }
         // Snaps to the hand origin, then applies the hold rotation and the item's own start scale.
-        newHeldObject.transform.localPosition = new Vector3(0, 0, 0);
-        newHeldObject.transform.localRotation = Quaternion.Euler(0f,0f,0f) * newHeldObject.holdRotationOffset;
+        newHeldObject.transform.localPosition = Vector3.zero;
+        newHeldObject.transform.localRotation = newHeldObject.holdRotationOffset;
         newHeldObject.transform.localScale = newHeldObject.startScale;
     }
     
